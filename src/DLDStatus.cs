@@ -1,0 +1,7 @@
+namespace IPADLib
+{
+    public enum DLDStatus : byte
+    {
+        OK = 0x00,
+    }
+}

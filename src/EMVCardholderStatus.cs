@@ -1,0 +1,6 @@
+namespace IPADLib
+{
+    public enum EMVCardholderStatus : byte
+    {
+    }
+}

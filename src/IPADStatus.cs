@@ -1,0 +1,7 @@
+namespace IPADLib
+{
+    public enum IPADStatus : byte
+    {
+        OK = 0x00,
+    }
+}
