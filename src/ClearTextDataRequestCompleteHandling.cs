@@ -34,7 +34,7 @@ namespace IPADLib
             // Data is set only when the status is zero and stays null otherwise. On success it
             // always holds exactly nine bytes, whatever DataLength says, so d must have at least
             // 13 bytes.
-            if ((byte)OpStatus == 0x00)
+            if (OpStatus == IPADStatus.OK)
             {
                 Data = new byte[9];
                 Buffer.BlockCopy(d, 4, Data, 0, 9);
